@@ -1,0 +1,17 @@
+using GoogleMobileAds.Api;
+
+namespace GoogleMobileAds.Common
+{
+	/// <summary>
+	/// Platform banner client: create the view first, then load an ad, show or hide it, and destroy
+	/// it.
+	/// </summary>
+	internal interface IGoogleMobileAdsBannerClient
+	{
+		void CreateBannerView(string adUnitId, AdSize adSize, AdPosition position);
+		void LoadAd(AdRequest request);
+		void ShowBannerView();
+		void HideBannerView();
+		void DestroyBannerView();
+	}
+}

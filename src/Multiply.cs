@@ -1,0 +1,53 @@
+using UnityEngine;
+
+public class Multiply : MonoBehaviour{
+    
+    public static int MultiplyLevel;
+    public UILabel LvL;
+	void Start () {
+	
+	}
+
+    void Update()
+    {
+        LvL.text = "LvL: " + MultiplyLevel;
+    }
+
+    void OnClick()
+    {
+        // The three checks run in sequence, so with enough points one tap can buy several levels.
+        if (MultiplyLevel == 0)
+        {
+            if (Main.klick >= Main.Multiply)
+            {
+                // First level adds one to the base tap value.
+                Main.klicks = Main.klicks + 1;
+                Main.klick = Main.klick - Main.Multiply;
+                Main.Multiply = Main.Multiply * 1.12 ;
+                MultiplyLevel = MultiplyLevel + 1;
+            }
+        }
+        if (MultiplyLevel == 1)
+        {
+            if (Main.klick >= Main.Multiply)
+            {
+                Main.klick = Main.klick - Main.Multiply;
+                Main.Multiply = Main.Multiply * 1.12 ;
+                MultiplyLevel = MultiplyLevel + 1;
+                // Second level adds one to the multiplier, and later levels up to 255 add two
+                // each.
+                Main.multiplykordaja = Main.multiplykordaja + 1;
+            }
+        }
+        if (MultiplyLevel > 1 && MultiplyLevel < 255)
+        {
+            if (Main.klick >= (long)Main.Multiply)
+            {
+                Main.klick = Main.klick - Main.Multiply;
+                Main.Multiply = Main.Multiply * 1.12;
+                MultiplyLevel = MultiplyLevel + 1;
+                Main.multiplykordaja = Main.multiplykordaja + 2;
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public class TESTTEST : MonoBehaviour {
+
+    public GameObject enemy;
+    public GameObject assa;
+
+    // Use this for initialization
+    void Start () {
+	
+	}
+
+    void OnClick()
+    {
+        InvokeRepeating("Spawn", 0f, 0f);
+    }
+
+    private void Spawn()
+    {
+        // Each spawn picks random x and y within fixed ranges, while z is always -4.
+        double xPos = Random.Range(-1.95f, 0.2f);
+        double yPos = Random.Range(0.65f, 0.35f);
+        Vector3 spawnpoint = new Vector3((float)xPos,(float)yPos,-4);
+        Instantiate(enemy, spawnpoint, Quaternion.identity);
+    }
+
+}

@@ -1,0 +1,38 @@
+using UnityEngine;
+
+public class alpha0 : MonoBehaviour
+{
+    public GameObject kasip;
+
+    // Sekundimõõdik
+    public float aeg;
+
+    void Start()
+    {
+    }
+
+    void Update()
+    {
+        // The whole loop runs within one frame, and aeg gains the frame time once per step.
+        for (float fade = 1f; fade >= 0f; fade -= 0.1f) //loop that subtracts 10% alpha (10% visibility) from fade untill fade reaches 0 (0% visibility (fully transparent))
+        {
+            aeg += Time.deltaTime;                      // lisab möödunud kaadri aja
+
+            if (aeg > 1)                            // 1 sekundi tagant
+            {
+                // When aeg passes one, alpha becomes this step's fade.
+                Color cc = renderer.material.color;     // "world color"
+                cc.a = fade;                            // sets fade to cc.a
+                renderer.material.color = cc;           //sets new world color to cc
+
+                aeg = 0;                            // aeg kaob
+
+                // A step with fade at or below 0.1 destroys kasip.
+                if (fade <= 0.1)                          // when fade reaches 0
+                {
+                    Destroy(kasip);                                   // Tekst kaobki
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using UnityEngine;
+
+/// <summary>
+/// Upgrade button that trades score for +13 automatic gain per purchase.
+/// </summary>
+public class fastrobohand : MonoBehaviour {
+	public static int fastrobohandlevel;
+	public UILabel lvl;
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	private  void OnClick() {
+		// Purchases stop at level 255, and the cast compares the price with its fraction dropped.
+		if(fastrobohandlevel < 255 && Main.klick >= (long)Main.FastRoboHandHind) {
+			Main.klick -= Main.FastRoboHandHind;
+			Main.automatic += 13;
+			// Each purchase raises the price by 12%: 200 becomes 224, then about 250.9.
+			Main.FastRoboHandHind *= 1.12;
+			fastrobohandlevel += 1;
+		}
+	}
+	// Update is called once per frame
+	void Update () {	
+		lvl.text = "LvL: " + fastrobohandlevel;	
+		
+	}
+}

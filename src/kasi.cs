@@ -1,0 +1,31 @@
+using UnityEngine;
+
+/// <summary>
+/// Upgrade button that trades score for +1 automatic gain per purchase.
+/// </summary>
+public class kasi : MonoBehaviour {
+
+	public static int kasilevel;
+	public UILabel lvl;
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	private  void OnClick() {
+		// Purchases stop at level 255, and the cast compares the price with its fraction dropped.
+		if(kasilevel < 255 && Main.klick >= (long)Main.kasihind) {
+			Main.klick -= Main.kasihind;
+			Main.automatic += 1;
+			// Each purchase raises the price by 12%: 50 becomes 56.
+			Main.kasihind *= 1.12;
+			kasilevel += 1;
+		}
+	}
+	// Update is called once per frame
+	void Update () {
+		lvl.text = "LvL: " + kasilevel;
+
+	}
+
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class nrspawn : MonoBehaviour {
+    public GameObject nrobjectprefab;
+
+	/// <summary>
+	/// Each spawn places one copy at the same fixed point, unrotated.
+	/// </summary>
+	void Start () {
+	}
+    void OnClick()
+    {
+        InvokeRepeating("Spawn", 0f, 0f);
+    }
+    private void Spawn()
+    {
+        Vector3 spawnpoint = new Vector3(255,-555,-4);
+        Instantiate(nrobjectprefab, spawnpoint, Quaternion.identity);
+        
+    }
+}
