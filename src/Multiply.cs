@@ -15,7 +15,7 @@ public class Multiply : MonoBehaviour{
 
     void OnClick()
     {
-        // The three checks run in sequence, so with enough points one tap can buy several levels.
+        // Only one of the three checks runs, so a tap buys one level.
         if (MultiplyLevel == 0)
         {
             if (Main.klick >= Main.Multiply)
@@ -27,7 +27,7 @@ public class Multiply : MonoBehaviour{
                 MultiplyLevel = MultiplyLevel + 1;
             }
         }
-        if (MultiplyLevel == 1)
+        else if (MultiplyLevel == 1)
         {
             if (Main.klick >= Main.Multiply)
             {
@@ -39,7 +39,7 @@ public class Multiply : MonoBehaviour{
                 Main.multiplykordaja = Main.multiplykordaja + 1;
             }
         }
-        if (MultiplyLevel > 1 && MultiplyLevel < 255)
+        else if (MultiplyLevel > 1 && MultiplyLevel < 255)
         {
             if (Main.klick >= (long)Main.Multiply)
             {

@@ -70,8 +70,8 @@ public class saveload : MonoBehaviour {
 	
 	
 	/// <summary>
-	/// Restores progress from the save file. If there is no file, a file under 4 bytes, or a wrong
-	/// marker, the current values stay unchanged.
+	/// Restores progress from the save file. If there is no file, a file under 4 bytes, a wrong
+	/// marker or a file cut short, the current values stay unchanged.
 	/// </summary>
 	public static void Load() {
 		if (File.Exists(Application.persistentDataPath + "/playerinfo.dat")) {
@@ -81,9 +81,12 @@ public class saveload : MonoBehaviour {
 			// The length check keeps ReadInt32 from reading past the end of a file that is too
 			// short for the marker.
 			if (file.Length >= 4 && reader.ReadInt32() == SaveFormat) {
-				// A file with the right marker but too few bytes makes the reads throw
-				// EndOfStreamException, which is not caught here.
-				data = PlayerData.Read(reader);
+				// A file with the right marker but too few bytes is refused the same way, and the
+				// reader below still closes it.
+				try {
+					data = PlayerData.Read(reader);
+				} catch (EndOfStreamException) {
+				}
 			}
 			reader.Close();
 			if (data == null) {

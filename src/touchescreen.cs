@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Writes to the label when a touch begins on the right half of the screen.
+/// Writes to the label when a touch begins on the left half of the screen.
 /// </summary>
 public class touchescreen : MonoBehaviour {
 
@@ -20,9 +20,9 @@ public class touchescreen : MonoBehaviour {
 			Debug.Log(t);
 		if(t.phase == TouchPhase.Began)
 		{
-			// Only touches strictly right of the screen centre count; the left half and the exact
+			// Only touches strictly left of the screen centre count; the right half and the exact
 			// middle are ignored.
-			if(t.position.x > Screen.width /2)
+			if(t.position.x < Screen.width /2)
 			{
 				sitt.text = "vasak pool";
 			}
