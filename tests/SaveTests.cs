@@ -1,0 +1,72 @@
+using System;
+using System.IO;
+using System.Reflection;
+using Xunit;
+
+public class SaveTests : Game {
+
+	static readonly string[][] Saved = {
+		new[] { "Main", "klick", "automatic", "multiplykordaja", "kasihind", "DualFingerHind", "Multiply",
+			"slowrobohandhind", "FastRoboHandHind", "AtomHandHind", "LaborHind", "KvantHind", "NuclearHind",
+			"SlapBoxHind", "HotHandHind", "HandGearHind", "BonusBuyHind" },
+		new[] { "Multiply", "MultiplyLevel" }, new[] { "kasi", "kasilevel" }, new[] { "dualfinger", "dualfingerlevel" },
+		new[] { "slowrobohand", "slowrobohandlevel" }, new[] { "fastrobohand", "fastrobohandlevel" },
+		new[] { "AtomHand", "AtomHandlevel" }, new[] { "Labor", "Laborlevel" }, new[] { "Kvant", "Kvantlevel" },
+		new[] { "Nuclear", "Nuclearlevel" }, new[] { "SlapBox", "SlapBoxlevel" }, new[] { "HotHand", "HotHandlevel" },
+		new[] { "HandGear", "HandGearlevel" }, new[] { "Bonusbuy", "BonusBuylevel" },
+		new[] { "kaks", "kakscheck" }, new[] { "kolm", "kolmcheck" }, new[] { "neli", "nelicheck" },
+		new[] { "characters", "karakteryks", "karakterkaks", "karakterkolm", "karakterneli", "karakterviis" },
+	};
+
+	// Gives every saved field its own value: the n-th gets n, or true for every other flag.
+	static void SetAll(int offset) {
+		int n = offset;
+		foreach (string[] fields in Saved) {
+			for (int i = 1; i < fields.Length; i++, n++) {
+				FieldInfo field = Static(fields[0], fields[i]);
+				field.SetValue(null, field.FieldType == typeof(bool) ? (object) (n % 2 == 0) : Convert.ChangeType(n, field.FieldType));
+			}
+		}
+	}
+
+	[Fact]
+	public void MainStartRestoresEverySavedField() {
+		SetAll(1);
+		saveload.Save();
+		SetAll(2);
+		Enter("ddd");
+		int n = 1;
+		foreach (string[] fields in Saved) {
+			for (int i = 1; i < fields.Length; i++, n++) {
+				FieldInfo field = Static(fields[0], fields[i]);
+				Assert.Equal(field.FieldType == typeof(bool) ? (object) (n % 2 == 0) : Convert.ChangeType(n, field.FieldType), field.GetValue(null));
+			}
+		}
+	}
+
+	[Theory]
+	[InlineData("no file")]
+	[InlineData("under 4 bytes")]
+	[InlineData("wrong marker")]
+	[InlineData("cut short")]
+	public void AFileThatIsNoSaveLeavesTheValuesAndCanBeSavedOver(string kind) {
+		Main.klick = 5;
+		saveload.Save();
+		byte[] bytes = File.ReadAllBytes(SaveFile);
+		if (kind == "no file") {
+			File.Delete(SaveFile);
+		} else if (kind == "under 4 bytes") {
+			File.WriteAllBytes(SaveFile, bytes[..3]);
+		} else if (kind == "wrong marker") {
+			bytes[0] ^= 1;
+			File.WriteAllBytes(SaveFile, bytes);
+		} else {
+			File.WriteAllBytes(SaveFile, bytes[..(bytes.Length - 1)]);
+		}
+		Main.klick = 7;
+		Enter("ddd");
+		Assert.Equal(7, Main.klick);
+		saveload.Save();
+		Assert.Equal(bytes.Length, new FileInfo(SaveFile).Length);
+	}
+}
