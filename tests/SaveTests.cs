@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using Xunit;
@@ -18,14 +19,23 @@ public class SaveTests : Game {
 		new[] { "characters", "karakteryks", "karakterkaks", "karakterkolm", "karakterneli", "karakterviis" },
 	};
 
-	// Gives every saved field its own value: the n-th gets n, or true for every other flag.
+	static IEnumerable<FieldInfo> Fields() {
+		foreach (string[] fields in Saved) {
+			for (int i = 1; i < fields.Length; i++) {
+				yield return Static(fields[0], fields[i]);
+			}
+		}
+	}
+
+	// The n-th saved field's own value: n, or true for every other flag.
+	static object Value(FieldInfo field, int n) {
+		return field.FieldType == typeof(bool) ? (object) (n % 2 == 0) : Convert.ChangeType(n, field.FieldType);
+	}
+
 	static void SetAll(int offset) {
 		int n = offset;
-		foreach (string[] fields in Saved) {
-			for (int i = 1; i < fields.Length; i++, n++) {
-				FieldInfo field = Static(fields[0], fields[i]);
-				field.SetValue(null, field.FieldType == typeof(bool) ? (object) (n % 2 == 0) : Convert.ChangeType(n, field.FieldType));
-			}
+		foreach (FieldInfo field in Fields()) {
+			field.SetValue(null, Value(field, n++));
 		}
 	}
 
@@ -36,11 +46,8 @@ public class SaveTests : Game {
 		SetAll(2);
 		Enter("ddd");
 		int n = 1;
-		foreach (string[] fields in Saved) {
-			for (int i = 1; i < fields.Length; i++, n++) {
-				FieldInfo field = Static(fields[0], fields[i]);
-				Assert.Equal(field.FieldType == typeof(bool) ? (object) (n % 2 == 0) : Convert.ChangeType(n, field.FieldType), field.GetValue(null));
-			}
+		foreach (FieldInfo field in Fields()) {
+			Assert.Equal(Value(field, n++), field.GetValue(null));
 		}
 	}
 
