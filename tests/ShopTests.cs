@@ -63,18 +63,18 @@ public class ShopTests : Game {
 	[Fact]
 	public void PriceBoardShowsEachPriceInItsUnitAndMaxLevel() {
 		Enter("Shop");
-		string[][] cases = {
-			new[] { "1234.9", "1234Sp" }, new[] { "2500000", "2.50MSp" }, new[] { "2500000000", "2.50BSp" },
-			new[] { "2500000000000", "2.50TSp" }, new[] { "2500000000000000", "2.50QDSp" },
+		(double value, string text)[] units = {
+			(1234.9, "1234Sp"), (2500000, "2.50MSp"), (2500000000, "2.50BSp"),
+			(2500000000000, "2.50TSp"), (2500000000000000, "2.50QDSp"),
 		};
-		foreach (string[] unit in cases) {
-			Main.klick = double.Parse(unit[0]);
+		foreach ((double value, string text) in units) {
+			Main.klick = value;
 			foreach (object[] upgrade in Upgrades) {
-				Static("Main", (string) upgrade[2]).SetValue(null, double.Parse(unit[0]));
+				Static("Main", (string) upgrade[2]).SetValue(null, value);
 			}
 			Application.Frame(0);
-			Assert.Equal("Score: " + unit[1], Text("score"));
-			Assert.All(Upgrades, upgrade => Assert.Equal("Price: " + unit[1], Text((string) upgrade[3])));
+			Assert.Equal("Score: " + text, Text("score"));
+			Assert.All(Upgrades, upgrade => Assert.Equal("Price: " + text, Text((string) upgrade[3])));
 		}
 		foreach (object[] upgrade in Upgrades) {
 			Static((string) upgrade[0], (string) upgrade[1]).SetValue(null, 255);
