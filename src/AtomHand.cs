@@ -12,10 +12,10 @@ public class AtomHand : MonoBehaviour {
 
     void OnClick()
     {
-        // Buying stops at level 255. The price check uses the price truncated to a whole number.
+        // Buying stops at level 255. The price check uses the full price.
         if (AtomHandlevel < 255)
         {
-            if (Main.klick >= (long)Main.AtomHandHind)
+            if (Main.klick >= Main.AtomHandHind)
             {
                 Main.klick = Main.klick - Main.AtomHandHind;
                 // Main adds a tenth of automatic every 0.1 s, so each level gives about 40 points

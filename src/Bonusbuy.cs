@@ -14,7 +14,7 @@ public class Bonusbuy : MonoBehaviour {
         // Buying stops at level 255.
         if (BonusBuylevel < 255)
         {
-            if (Main.klick >= (long)Main.BonusBuyHind)
+            if (Main.klick >= Main.BonusBuyHind)
             {
                 Main.klick = Main.klick - Main.BonusBuyHind;
                 // Each level raises bonustime.bonussekundid by one instead of automatic income.

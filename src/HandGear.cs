@@ -12,10 +12,10 @@ public class HandGear : MonoBehaviour {
 
     void OnClick()
     {
-        // Buying stops at level 255, compared against the truncated price.
+        // Buying stops at level 255, compared against the full price.
         if( HandGearlevel <255)
         {
-            if (Main.klick >= (long)Main.HandGearHind)
+            if (Main.klick >= Main.HandGearHind)
             {
                 Main.klick = Main.klick - Main.HandGearHind;
                 // Each level adds 1500 to automatic, worth about 1500 points per second.

@@ -12,10 +12,10 @@ public class HotHand : MonoBehaviour {
 
     void OnClick()
     {
-        // Buying stops at level 255, compared against the truncated price.
+        // Buying stops at level 255, compared against the full price.
         if(HotHandlevel <255)
         {
-            if (Main.klick >= (long)Main.HotHandHind)
+            if (Main.klick >= Main.HotHandHind)
             {
                 Main.klick = Main.klick - Main.HotHandHind;
                 // Each level adds 750 to automatic. The price grows 12% per level: 230000, then

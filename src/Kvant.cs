@@ -12,10 +12,10 @@ public class Kvant : MonoBehaviour {
 
     void OnClick()
     {
-        // Buying stops at level 255, compared against the truncated price.
+        // Buying stops at level 255, compared against the full price.
         if (Kvantlevel < 255)
         {
-            if (Main.klick >= (long)Main.KvantHind)
+            if (Main.klick >= Main.KvantHind)
             {
                 Main.klick = Main.klick - Main.KvantHind;
                 // Each level adds 180 to automatic. The price grows 12% per level: 34000, then

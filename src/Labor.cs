@@ -12,10 +12,10 @@ public class Labor : MonoBehaviour {
 
     void OnClick()
     {
-        // Buying stops at level 255, compared against the truncated price.
+        // Buying stops at level 255, compared against the full price.
         if (Laborlevel < 255)
         {
-            if (Main.klick >= (long)Main.LaborHind)
+            if (Main.klick >= Main.LaborHind)
             {
                 Main.klick = Main.klick - Main.LaborHind;
                 // Each level adds 70 to automatic. The price grows 12% per level: 20000, then

@@ -68,7 +68,7 @@ public class Main : MonoBehaviour {
 		numbertouseb = klicks * multiplykordaja * combokordaja*boonus;
         klick = klick + numbertouseb;
         nrup.text = "" + numbertouseb;
-        InvokeRepeating("Spawn", 0f, 0f);
+        Invoke("Spawn", 0f);
         comboklickid = comboklickid + 1;
     }
 

@@ -41,7 +41,7 @@ public class Multiply : MonoBehaviour{
         }
         else if (MultiplyLevel > 1 && MultiplyLevel < 255)
         {
-            if (Main.klick >= (long)Main.Multiply)
+            if (Main.klick >= Main.Multiply)
             {
                 Main.klick = Main.klick - Main.Multiply;
                 Main.Multiply = Main.Multiply * 1.12;

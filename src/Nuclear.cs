@@ -14,9 +14,9 @@ public class Nuclear : MonoBehaviour {
     {
         if (Nuclearlevel < 255)
         {
-            if (Main.klick >= (long)Main.NuclearHind)
+            if (Main.klick >= Main.NuclearHind)
             {
-                // Buying stops at level 255, compared against the truncated price.
+                // Buying stops at level 255, compared against the full price.
                 Main.klick = Main.klick - Main.NuclearHind;
                 // Each level adds 290 to automatic. The price grows 12% per level: 52000, then
                 // 58240.

@@ -12,10 +12,10 @@ public class SlapBox : MonoBehaviour {
 
     void OnClick()
     {
-        // Buying stops at level 255, compared against the truncated price.
+        // Buying stops at level 255, compared against the full price.
         if (SlapBoxlevel < 255)
         {
-            if (Main.klick >= (long)Main.SlapBoxHind)
+            if (Main.klick >= Main.SlapBoxHind)
             {
                 Main.klick = Main.klick - Main.SlapBoxHind;
                 // Each level adds 500 to automatic. The price grows 12% per level: 115000, then

@@ -12,7 +12,7 @@ public class TESTTEST : MonoBehaviour {
 
     void OnClick()
     {
-        InvokeRepeating("Spawn", 0f, 0f);
+        Invoke("Spawn", 0f);
     }
 
     private void Spawn()

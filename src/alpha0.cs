@@ -6,6 +6,8 @@ public class alpha0 : MonoBehaviour
 
     // Sekundimõõdik
     public float aeg;
+    // Nähtavus, mis langeb iga sekundiga 0.1 võrra
+    public float fade = 1f;
 
     void Start()
     {
@@ -13,8 +15,8 @@ public class alpha0 : MonoBehaviour
 
     void Update()
     {
-        // The whole loop runs within one frame, and aeg gains the frame time once per step.
-        for (float fade = 1f; fade >= 0f; fade -= 0.1f) //loop that subtracts 10% alpha (10% visibility) from fade untill fade reaches 0 (0% visibility (fully transparent))
+        // One step a frame: aeg gains the frame time, and fade drops only when a second has passed.
+        if (fade >= 0f) //loop that subtracts 10% alpha (10% visibility) from fade untill fade reaches 0 (0% visibility (fully transparent))
         {
             aeg += Time.deltaTime;                      // lisab möödunud kaadri aja
 
@@ -32,6 +34,7 @@ public class alpha0 : MonoBehaviour
                 {
                     Destroy(kasip);                                   // Tekst kaobki
                 }
+                fade -= 0.1f;
             }
         }
     }

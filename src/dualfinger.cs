@@ -12,8 +12,8 @@ public class dualfinger : MonoBehaviour {
 	
 	}
 	private  void OnClick() {
-		// Purchases stop at level 255, and the cast compares the price with its fraction dropped.
-		if(dualfingerlevel < 255 && Main.klick >= (long)Main.DualFingerHind) {
+		// Purchases stop at level 255, and the score must reach the full price.
+		if(dualfingerlevel < 255 && Main.klick >= Main.DualFingerHind) {
 			Main.klick -= Main.DualFingerHind;
 			Main.automatic += 2;
 			// Each purchase raises the price by 12%: 100 becomes 112, then about 125.4.

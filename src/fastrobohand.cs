@@ -12,8 +12,8 @@ public class fastrobohand : MonoBehaviour {
 	}
 	
 	private  void OnClick() {
-		// Purchases stop at level 255, and the cast compares the price with its fraction dropped.
-		if(fastrobohandlevel < 255 && Main.klick >= (long)Main.FastRoboHandHind) {
+		// Purchases stop at level 255, and the score must reach the full price.
+		if(fastrobohandlevel < 255 && Main.klick >= Main.FastRoboHandHind) {
 			Main.klick -= Main.FastRoboHandHind;
 			Main.automatic += 13;
 			// Each purchase raises the price by 12%: 200 becomes 224, then about 250.9.

@@ -13,8 +13,8 @@ public class kasi : MonoBehaviour {
 	}
 	
 	private  void OnClick() {
-		// Purchases stop at level 255, and the cast compares the price with its fraction dropped.
-		if(kasilevel < 255 && Main.klick >= (long)Main.kasihind) {
+		// Purchases stop at level 255, and the score must reach the full price.
+		if(kasilevel < 255 && Main.klick >= Main.kasihind) {
 			Main.klick -= Main.kasihind;
 			Main.automatic += 1;
 			// Each purchase raises the price by 12%: 50 becomes 56.

@@ -10,7 +10,7 @@ public class nrspawn : MonoBehaviour {
 	}
     void OnClick()
     {
-        InvokeRepeating("Spawn", 0f, 0f);
+        Invoke("Spawn", 0f);
     }
     private void Spawn()
     {

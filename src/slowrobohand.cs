@@ -12,9 +12,9 @@ public class slowrobohand : MonoBehaviour {
 	}
 	void OnClick()
 	{
-	// A purchase needs a level below 255 and a score of at least the price, with the price
-	// truncated to long for the check.
-	if(slowrobohandlevel < 255 && Main.klick >= (long) Main.slowrobohandhind)
+	// A purchase needs a level below 255 and a score of at least the full price, fraction
+	// included.
+	if(slowrobohandlevel < 255 && Main.klick >= Main.slowrobohandhind)
 		{
 		Main.klick = Main.klick - Main.slowrobohandhind;
 		Main.automatic = Main.automatic + 5;

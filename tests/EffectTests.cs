@@ -8,6 +8,8 @@ public class EffectTests : Game {
 		Enter("ddd");
 		Click("nrspawn");
 		Assert.Equal(new Vector3(255, -555, -4), Find("nr(Clone)").position);
+		Application.Frame(0.02f);
+		Assert.Single(Application.objects, obj => obj.name == "nr(Clone)");
 		for (int i = 0; i < 20; i++) {
 			Click("TESTTEST");
 			Vector3 spawnpoint = Application.objects.FindLast(obj => obj.name == "enemy(Clone)").position;
@@ -21,10 +23,15 @@ public class EffectTests : Game {
 	public void Alpha0FadesKasipThenDestroysIt() {
 		Enter("ddd");
 		Renderer kasip = Find("kasip").renderer;
-		for (int frame = 0; frame < 1000 && Find("kasip") != null; frame++) {
+		// A step each second: 1, then 0.9 after two seconds.
+		int frame = 0;
+		for (; frame < 1000 && Find("kasip") != null; frame++) {
 			Application.Frame(0.02f);
+			if (frame == 125) {
+				Assert.Equal(0.9f, kasip.material.color.a, 3);
+			}
 		}
-		Assert.Null(Find("kasip"));
+		Assert.InRange(frame, 500, 560);
 		Assert.InRange(kasip.material.color.a, 0, 0.1f);
 	}
 

@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine's MonoBehaviour: only the members that src/ calls.
-// InvokeRepeating calls the method once, at once: src/ only calls it with 0 delay and 0 rate.
+// Invoke calls the method at once: src/ only calls it with 0 delay.
 using System.Reflection;
 
 namespace UnityEngine {
@@ -10,7 +10,7 @@ namespace UnityEngine {
 			get { return gameObject.renderer; }
 		}
 
-		public void InvokeRepeating(string methodName, float time, float repeatRate) {
+		public void Invoke(string methodName, float time) {
 			Call(methodName);
 		}
 
