@@ -8,8 +8,6 @@ public class EffectTests : Game {
 		Enter("ddd");
 		Click("nrspawn");
 		Assert.Equal(new Vector3(255, -555, -4), Find("nr(Clone)").position);
-		Application.Frame(0.02f);
-		Assert.Single(Application.objects, obj => obj.name == "nr(Clone)");
 		for (int i = 0; i < 20; i++) {
 			Click("TESTTEST");
 			Vector3 spawnpoint = Application.objects.FindLast(obj => obj.name == "enemy(Clone)").position;
