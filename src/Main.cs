@@ -27,7 +27,7 @@ public class Main : MonoBehaviour {
     /// Starting prices. Each purchase multiplies its item's price by 1.12.
     /// </summary>
     public static double DualFingerHind = 800;
-    public static double Multiply = 2500;
+    public static double MultiplyHind = 2500;
     public static double slowrobohandhind = 4000;
     public static double FastRoboHandHind = 8000;
     public static double AtomHandHind = 15000;

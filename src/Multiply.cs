@@ -18,21 +18,21 @@ public class Multiply : MonoBehaviour{
         // Only one of the three checks runs, so a tap buys one level.
         if (MultiplyLevel == 0)
         {
-            if (Main.klick >= Main.Multiply)
+            if (Main.klick >= Main.MultiplyHind)
             {
                 // First level adds one to the base tap value.
                 Main.klicks = Main.klicks + 1;
-                Main.klick = Main.klick - Main.Multiply;
-                Main.Multiply = Main.Multiply * 1.12 ;
+                Main.klick = Main.klick - Main.MultiplyHind;
+                Main.MultiplyHind = Main.MultiplyHind * 1.12 ;
                 MultiplyLevel = MultiplyLevel + 1;
             }
         }
         else if (MultiplyLevel == 1)
         {
-            if (Main.klick >= Main.Multiply)
+            if (Main.klick >= Main.MultiplyHind)
             {
-                Main.klick = Main.klick - Main.Multiply;
-                Main.Multiply = Main.Multiply * 1.12 ;
+                Main.klick = Main.klick - Main.MultiplyHind;
+                Main.MultiplyHind = Main.MultiplyHind * 1.12 ;
                 MultiplyLevel = MultiplyLevel + 1;
                 // Second level adds one to the multiplier, and later levels up to 255 add two
                 // each.
@@ -41,10 +41,10 @@ public class Multiply : MonoBehaviour{
         }
         else if (MultiplyLevel > 1 && MultiplyLevel < 255)
         {
-            if (Main.klick >= Main.Multiply)
+            if (Main.klick >= Main.MultiplyHind)
             {
-                Main.klick = Main.klick - Main.Multiply;
-                Main.Multiply = Main.Multiply * 1.12;
+                Main.klick = Main.klick - Main.MultiplyHind;
+                Main.MultiplyHind = Main.MultiplyHind * 1.12;
                 MultiplyLevel = MultiplyLevel + 1;
                 Main.multiplykordaja = Main.multiplykordaja + 2;
             }

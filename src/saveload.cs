@@ -41,7 +41,7 @@ public class saveload : MonoBehaviour {
 		data.bonusbuylevel = Bonusbuy.BonusBuylevel;
 		data.kasihind = Main.kasihind;
 		data.DualFingerHind = Main.DualFingerHind;
-		data.Multiplyhind = Main.Multiply;
+		data.Multiplyhind = Main.MultiplyHind;
 		data.slowrobohandhind = Main.slowrobohandhind;
 		data.FastRoboHandHind = Main.FastRoboHandHind;
 		data.AtomHandHind = Main.AtomHandHind;
@@ -113,7 +113,7 @@ public class saveload : MonoBehaviour {
 			Bonusbuy.BonusBuylevel = data.bonusbuylevel;
 			Main.kasihind = data.kasihind;
 			Main.DualFingerHind = data.DualFingerHind;
-			Main.Multiply = data.Multiplyhind;
+			Main.MultiplyHind = data.Multiplyhind;
 			Main.slowrobohandhind = data.slowrobohandhind;
 			Main.FastRoboHandHind = data.FastRoboHandHind;
 			Main.AtomHandHind = data.AtomHandHind;

@@ -520,36 +520,34 @@ public class shophinnad : MonoBehaviour
 		}
 		}	
 		
-		// The price shown here is the value of Main.Multiply itself, read the same way as the
-		// other prices.
 		if(Multiply.MultiplyLevel >= 255)
 		{
 		MultiPly.text = "Price: MAX LVL";
 		}
 		if(Multiply.MultiplyLevel < 255)
 		{
-		if(Main.Multiply < 1000000)
+		if(Main.MultiplyHind < 1000000)
 		{
-		MultiPly.text = "Price: " + ((long) Main.Multiply) + "Sp";
+		MultiPly.text = "Price: " + ((long) Main.MultiplyHind) + "Sp";
 		}
-		if(Main.Multiply >= 1000000)
+		if(Main.MultiplyHind >= 1000000)
 		{
-		multiplyM = Main.Multiply/1000000;
+		multiplyM = Main.MultiplyHind/1000000;
 		MultiPly.text = "Price: " + multiplyM.ToString("F") + "MSp";
 		}
-		if (Main.Multiply >= 1000000000)
+		if (Main.MultiplyHind >= 1000000000)
 		{
-		multiplyB = Main.Multiply/1000000000;
+		multiplyB = Main.MultiplyHind/1000000000;
 		MultiPly.text = "Price: " + multiplyB.ToString("F") + "BSp";
 		}
-		if (Main.Multiply >= 1000000000000)
+		if (Main.MultiplyHind >= 1000000000000)
 		{
-		multiplyT = Main.Multiply/1000000000000;
+		multiplyT = Main.MultiplyHind/1000000000000;
 		MultiPly.text = "Price: " + multiplyT.ToString("F") + "TSp";
 		}
-		if (Main.Multiply >= 1000000000000000)
+		if (Main.MultiplyHind >= 1000000000000000)
 		{
-		multiplyQD = Main.Multiply/1000000000000000;
+		multiplyQD = Main.MultiplyHind/1000000000000000;
 		MultiPly.text = "Price: " + multiplyQD.ToString("F") + "QDSp";
 		}
 		}

@@ -18,7 +18,7 @@ public abstract class Game {
 	public static readonly object[][] Upgrades = {
 		new object[] { "kasi", "kasilevel", "kasihind", "kasihind", 1 },
 		new object[] { "dualfinger", "dualfingerlevel", "DualFingerHind", "dualFinger", 2 },
-		new object[] { "Multiply", "MultiplyLevel", "Multiply", "MultiPly", 0 },
+		new object[] { "Multiply", "MultiplyLevel", "MultiplyHind", "MultiPly", 0 },
 		new object[] { "slowrobohand", "slowrobohandlevel", "slowrobohandhind", "slowroboHand", 5 },
 		new object[] { "fastrobohand", "fastrobohandlevel", "FastRoboHandHind", "FastRoboHand", 13 },
 		new object[] { "AtomHand", "AtomHandlevel", "AtomHandHind", "Atomhand", 40 },

@@ -7,7 +7,7 @@ using Xunit;
 public class SaveTests : Game {
 
 	static readonly string[][] Saved = {
-		new[] { "Main", "klick", "automatic", "multiplykordaja", "kasihind", "DualFingerHind", "Multiply",
+		new[] { "Main", "klick", "automatic", "multiplykordaja", "kasihind", "DualFingerHind", "MultiplyHind",
 			"slowrobohandhind", "FastRoboHandHind", "AtomHandHind", "LaborHind", "KvantHind", "NuclearHind",
 			"SlapBoxHind", "HotHandHind", "HandGearHind", "BonusBuyHind" },
 		new[] { "Multiply", "MultiplyLevel" }, new[] { "kasi", "kasilevel" }, new[] { "dualfinger", "dualfingerlevel" },

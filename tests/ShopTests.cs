@@ -35,7 +35,7 @@ public class ShopTests : Game {
 	public void MultiplyBuysOneLevelATap() {
 		Main.klicks = 1;
 		Main.multiplykordaja = 1;
-		Main.Multiply = 2500;
+		Main.MultiplyHind = 2500;
 		Main.klick = 1e9;
 		Enter("Shop");
 		Click("Multiply");
@@ -45,7 +45,7 @@ public class ShopTests : Game {
 		Click("Multiply");
 		Assert.Equal((3, 2, 4), (Multiply.MultiplyLevel, Main.klicks, Main.multiplykordaja));
 		Assert.Equal(1e9 - 2500 - 2800 - 3136, Main.klick, 6);
-		Assert.Equal(3512.32, Main.Multiply, 6);
+		Assert.Equal(3512.32, Main.MultiplyHind, 6);
 		Assert.Equal("LvL: 3", Text("Multiply"));
 	}
 
