@@ -18,9 +18,9 @@ public class TESTTEST : MonoBehaviour {
     private void Spawn()
     {
         // Each spawn picks random x and y within fixed ranges, while z is always -4.
-        double xPos = Random.Range(-1.95f, 0.2f);
-        double yPos = Random.Range(0.65f, 0.35f);
-        Vector3 spawnpoint = new Vector3((float)xPos,(float)yPos,-4);
+        float xPos = Random.Range(-1.95f, 0.2f);
+        float yPos = Random.Range(0.65f, 0.35f);
+        Vector3 spawnpoint = new Vector3(xPos,yPos,-4);
         Instantiate(enemy, spawnpoint, Quaternion.identity);
     }
 
