@@ -22,10 +22,8 @@ public class Main : MonoBehaviour {
 
     //Esemete hinnad
 
+    // Starting prices. Each purchase multiplies its item's price by 1.12.
     public static double kasihind = 500;
-    /// <summary>
-    /// Starting prices. Each purchase multiplies its item's price by 1.12.
-    /// </summary>
     public static double DualFingerHind = 800;
     public static double MultiplyHind = 2500;
     public static double slowrobohandhind = 4000;

@@ -16,7 +16,7 @@ public class dualfinger : MonoBehaviour {
 		if(dualfingerlevel < 255 && Main.klick >= Main.DualFingerHind) {
 			Main.klick -= Main.DualFingerHind;
 			Main.automatic += 2;
-			// Each purchase raises the price by 12%: 100 becomes 112, then about 125.4.
+			// Each purchase raises the price by 12%: 800 becomes 896, then about 1003.5.
 			Main.DualFingerHind *= 1.12;
 			dualfingerlevel += 1;
 		}

@@ -16,7 +16,7 @@ public class fastrobohand : MonoBehaviour {
 		if(fastrobohandlevel < 255 && Main.klick >= Main.FastRoboHandHind) {
 			Main.klick -= Main.FastRoboHandHind;
 			Main.automatic += 13;
-			// Each purchase raises the price by 12%: 200 becomes 224, then about 250.9.
+			// Each purchase raises the price by 12%: 8000 becomes 8960, then 10035.2.
 			Main.FastRoboHandHind *= 1.12;
 			fastrobohandlevel += 1;
 		}

@@ -17,7 +17,7 @@ public class kasi : MonoBehaviour {
 		if(kasilevel < 255 && Main.klick >= Main.kasihind) {
 			Main.klick -= Main.kasihind;
 			Main.automatic += 1;
-			// Each purchase raises the price by 12%: 50 becomes 56.
+			// Each purchase raises the price by 12%: 500 becomes 560.
 			Main.kasihind *= 1.12;
 			kasilevel += 1;
 		}

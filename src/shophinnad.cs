@@ -117,7 +117,7 @@ public class shophinnad : MonoBehaviour
 			score.text = "Score: " + klickQD.ToString("F") + "QDSp";
 		}
 
-		// At level 255 or above the price is hidden; the buy handler shown for the slow robo hand
+		// At level 255 or above the price is hidden; each upgrade's buy handler
 		// also stops at 255.
 		if(kasi.kasilevel >= 255)
 		{

@@ -18,7 +18,7 @@ public class slowrobohand : MonoBehaviour {
 		{
 		Main.klick = Main.klick - Main.slowrobohandhind;
 		Main.automatic = Main.automatic + 5;
-		// Each purchase raises the next price by 12%, e.g. 100 becomes 112, then 125.44.
+		// Each purchase raises the next price by 12%, e.g. 4000 becomes 4480, then 5017.6.
 		Main.slowrobohandhind = Main.slowrobohandhind * 1.12;
 			slowrobohandlevel ++;
 		}
