@@ -16,7 +16,7 @@ public class alpha0 : MonoBehaviour
     void Update()
     {
         // One step a frame: aeg gains the frame time, and fade drops only when a second has passed.
-        if (fade >= 0f) //loop that subtracts 10% alpha (10% visibility) from fade untill fade reaches 0 (0% visibility (fully transparent))
+        if (fade >= 0f) //subtracts 10% alpha (10% visibility) from fade each second untill fade reaches 0 (0% visibility (fully transparent))
         {
             aeg += Time.deltaTime;                      // lisab möödunud kaadri aja
 
